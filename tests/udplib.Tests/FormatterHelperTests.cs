@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+using udplib;
+using udplib.C2S;
+using Xunit;
+
+namespace udplib.Tests
+{
+    public class FormatterHelperTests
+    {
+        [Fact]
+        public void MessageComesBackWithItsValues()
+        {
+            LoginMessage lm = (LoginMessage)FormatterHelper.Deserialize(FormatterHelper.Serialize(new LoginMessage("T001", "张老师", 7, true)));
+            Assert.Equal("T001", lm.userid);
+            Assert.Equal("张老师", lm.username);
+            Assert.Equal(7, lm.bj);
+            Assert.True(lm.jssx);
+        }
+
+        [Fact]
+        public void TypeOutsideTheAllowedListIsRefused()
+        {
+            byte[] data = FormatterHelper.Serialize(new Version(1, 2));
+            Assert.Throws<SerializationException>(() => FormatterHelper.Deserialize(data));
+        }
+    }
+}
