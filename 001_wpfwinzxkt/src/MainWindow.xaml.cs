@@ -15,7 +15,6 @@ using System.Threading;
 using System.Text.RegularExpressions;
 using System.IO;
 using udplib;
-using LumiSoft.Net.Mail;
 namespace wpfwinzxkt
 {
     /// <summary>

@@ -10,7 +10,6 @@ namespace wpfwinzxkt
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Net.Mail;
     using System.Net.Sockets;
-    using LumiSoft.Net.Mail.Mime;
     using System.Windows.Threading;
     using System.Windows.Media.Animation;
     using System.Windows.Media;
