@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -292,7 +293,7 @@ namespace udplib
             bjid = bj; //指定班级号
             isjs = false;
             remotePoint = new IPEndPoint(IPAddress.Any, 0);
-            hostPoint = new IPEndPoint(IPAddress.Parse("203.0.113.10"), 5280);
+            hostPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["udpserver"] ?? P2PConsts.IP), P2PConsts.SRV_PORT);
             Random r = new Random();
 
             client = new UdpClient(12000 + r.Next(10000));
