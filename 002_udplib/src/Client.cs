@@ -329,7 +329,7 @@ namespace udplib
                         if (i % 60 == 0) //每5分钟
                         {
                             //删除超时和超过5次发送包 
-                            jsddjslist.RemoveAll(p => p.couobj.count >= 5 || GetTimerInterval(p.couobj.newrq, DateTime.Now) > 60 * 1000);
+                            jsddjslist.RemoveAll(p => p.couobj.count >= 5 || GetTimerInterval(DateTime.Now, p.couobj.newrq) > 60 * 1000);
                         }
                     }
                 }
@@ -348,7 +348,7 @@ namespace udplib
                         if (i % 60 == 0) //每5分钟
                         {
                             //删除超时和超过5次发送包
-                            var kls = ddjslist.Where(p => p.couobj.count >= 5 || GetTimerInterval(p.couobj.newrq, DateTime.Now) > 60 * 1000);
+                            var kls = ddjslist.Where(p => p.couobj.count >= 5 || GetTimerInterval(DateTime.Now, p.couobj.newrq) > 60 * 1000);
 
                             if (kls.Count() > 0)
                             {
@@ -369,7 +369,7 @@ namespace udplib
                                 }
                             }
                             //司移除超时和已经超过五次发送包
-                            ddjslist.RemoveAll(p => p.couobj.count >= 5 || GetTimerInterval(p.couobj.newrq, DateTime.Now) > 60 * 1000);
+                            ddjslist.RemoveAll(p => p.couobj.count >= 5 || GetTimerInterval(DateTime.Now, p.couobj.newrq) > 60 * 1000);
 
                             i = 1;
                         }
@@ -388,7 +388,7 @@ namespace udplib
                 listenThread.Start();
             }
 
-            if (cleThread.ThreadState == ThreadState.Unstarted)
+            if ((cleThread.ThreadState & ThreadState.Unstarted) != 0)
             {
                 cleThread.Start();
             }
@@ -907,7 +907,7 @@ namespace udplib
 
                         Dispose();
 
-                        thisclose(this, new EventArgs());
+                        onthisclose(this, new EventArgs());
                         Environment.Exit(0);
                     }
                     else
@@ -925,7 +925,7 @@ namespace udplib
                             }
                         }
 
-                        exituser(this, new userEventArgs(us));
+                        onexituser(this, new userEventArgs(us));
 
                         udplib.udps2c.exitudpMessage runyhtz = new exitudpMessage(bjid, us);
                         byte[] runyhtzbys = FormatterHelper.Serialize(runyhtz);
@@ -1241,7 +1241,7 @@ namespace udplib
                                 }
                             }
                         }
-                        upusers(this, new userEventArgs(user));
+                        onupusers(this, new userEventArgs(user));
                         udplib.P2P.addstrMessage adduser = new addstrMessage(lgmg.user);
                         if (isjs == true)
                         {
@@ -1555,7 +1555,7 @@ namespace udplib
 
                                             for (byte c = 1; c <= i.Key.maxid; c++)
                                             {
-                                                if (jsktobjfps.Where(p => p.thisid == c).Count() == 0)
+                                                if (jsktobjfps.Where(p => p.dtid == i.Key.dtid && p.thisid == c).Count() == 0)
                                                 {
                                                     udplib.C2S.getjsfpobj jsfpMsg = new getjsfpobj(thisudpuser.khid, i.Key.dtid, c);
                                                     byte[] Sendto = FormatterHelper.Serialize(jsfpMsg);
@@ -1669,6 +1669,11 @@ namespace udplib
 
                 }
 
+
+                else if (type == typeof(zsfyobjMessage))
+                {
+                    ondispxsmessage(this, new xsobjEventArgs((zsfyobjMessage)obj));
+                }
 
                 else if (type == typeof(getjsfpobj))
                 {
@@ -1881,6 +1886,7 @@ namespace udplib
             try
             {
                 listenThread.Abort();
+                cleThread.Abort();
                 client.Close();
             }
             catch

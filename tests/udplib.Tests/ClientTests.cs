@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using udplib;
 using udplib.C2S;
 using udplib.S2C;
@@ -16,6 +17,7 @@ namespace udplib.Tests
         {
             "kt|1|T1|free", "kt|2|T2|free", "kt|3|T3|free", "kt|4|T4|free", "kt|5|T5|free",
             "kt|6|T6|free", "kt|7|T7|free", "kt|8|T8|free", "kt|9|T9|free", "kt|10|T10|free",
+            "kt|11|T11|free", "kt|12|T12|free",
             "bb|1|语文 # a comment", "bb|2|数学", "lj|1|1|第一单元", "lj|2|2|第二单元",
             "pg|1|1|5|1|yw1/1/1.jpg", "pg|1|2|6|1|yw1/2/1.jpg",
             "bd|8|1|zxktdata-T8-8-12.jpg", "bd|8|3|zxktdata-T8-8-13.htm"
@@ -62,6 +64,16 @@ namespace udplib.Tests
             List<byte[]> li = new List<byte[]>();
             for (int i = 0; i * 1175 < bs.Length; i++) li.Add(bs.Skip(i * 1175).Take(1175).ToArray());
             return li;
+        }
+
+        /// <summary>
+        /// A teaching frame cut into jsktobjfpMessage pieces, as ttktwin.xaml.cs cuts it.
+        /// </summary>
+        static List<jsktobjfpMessage> Frame(int dtid)
+        {
+            byte[] bs = FormatterHelper.Serialize(new jsktobjMessage(dtid, "yw1/1/2.jpg", null, Data(3000), null, null, null, null, false));
+            List<byte[]> pieces = Cut(bs);
+            return pieces.Select((p, i) => new jsktobjfpMessage(dtid, p, (byte)pieces.Count, (byte)(i + 1), bs.Length)).ToList();
         }
 
         static byte[] Data(int n)
@@ -143,21 +155,37 @@ namespace udplib.Tests
             c[0].sendallmessageto(null, FormatterHelper.Serialize(new jsktobjMessage(1, "yw1/1/1.jpg", new List<string> { "hi" }, null, null, null, null, null, false)));
             Assert.Equal("hi", Take(got).jsobjmessage.wMessage.Single());
 
-            byte[] bs = FormatterHelper.Serialize(new jsktobjMessage(2, "yw1/1/2.jpg", null, Data(3000), null, null, null, null, false));
-            List<byte[]> pieces = Cut(bs);
-            for (int i = 0; i < pieces.Count; i++)
-                c[0].sendallmessageto(null, FormatterHelper.Serialize(new jsktobjfpMessage(2, pieces[i], (byte)pieces.Count, (byte)(i + 1), bs.Length)));
+            foreach (jsktobjfpMessage fp in Frame(2))
+                c[0].sendallmessageto(null, FormatterHelper.Serialize(fp));
             jsktobjMessage whole = Take(got).jsobjmessage;
             Assert.Equal("yw1/1/2.jpg", whole.pagepath);
             Assert.Equal(Data(3000), whole.cam);
         }
 
         [Fact]
-        public void StudentPacketsReachTheTeacherInPieces()
+        public void ATeachingPieceLostFromOneFrameIsAskedForAndResent()
+        {
+            Client[] c = Class(11);
+            BlockingCollection<jsobjEventArgs> got = new BlockingCollection<jsobjEventArgs>();
+            c[1].dispjsmessage += (s, e) => got.Add(e);
+            List<jsktobjfpMessage> frame1 = Frame(1);
+            c[0].jsktobjfps.AddRange(frame1);
+            foreach (jsktobjfpMessage fp in frame1.Where(p => p.thisid != 2).Concat(Frame(2)).Concat(Frame(8).Take(1)))
+                c[0].sendallmessageto(null, FormatterHelper.Serialize(fp));
+            Assert.Equal(2, Take(got).jsobjmessage.dtid);
+            jsktobjMessage resent = Take(got).jsobjmessage;
+            Assert.Equal(1, resent.dtid);
+            Assert.Equal(Data(3000), resent.cam);
+        }
+
+        [Fact]
+        public void StudentPacketsReachTheTeacherWholeAndInPieces()
         {
             Client[] c = Class(5);
             BlockingCollection<xsobjEventArgs> got = new BlockingCollection<xsobjEventArgs>();
             c[0].dispxsmessage += (s, e) => got.Add(e);
+            c[1].sendallmessageto(Peer(c[1], "T5"), FormatterHelper.Serialize(new zsfyobjMessage(0, "S5", null, Data(100), null, null, null, false)));
+            Assert.Equal(Data(100), Take(got).xsobjmessage.wav);
             byte[] bs = FormatterHelper.Serialize(new zsfyobjMessage(1, "S5", null, Data(3000), null, null, null, false));
             List<byte[]> pieces = Cut(bs);
             for (int i = 0; i < pieces.Count; i++)
@@ -257,6 +285,26 @@ namespace udplib.Tests
             c[0].delktuser(9, "S9");
             Assert.Equal("S9", Take(dels).delktuser.khid);
             Assert.DoesNotContain(c[1].userList, u => u.khid == "S9");
+        }
+
+        [Fact]
+        public void AHostWithoutHandlersGoesOn()
+        {
+            Client[] c = Class(12);
+            BlockingCollection<userEventArgs> added = new BlockingCollection<userEventArgs>();
+            c[1].adduser += (s, e) => added.Add(e);
+            c[1].sendtoip(FormatterHelper.Serialize(new LoginbjMessage(c[1].thisudpuser, 12)), c[1].jsPoint);
+            Assert.Equal("S12", Take(added).eventuser.khid);
+            Assert.True(c[0].closeuser(Peer(c[0], "S12"), c[0].thisudpuser));
+        }
+
+        [Fact]
+        public void DisposeStopsBothThreads()
+        {
+            Client c = new Client(13);
+            c.Start();
+            c.Dispose();
+            Assert.True(SpinWait.SpinUntil(() => !c.listenThread.IsAlive && !c.cleThread.IsAlive, 5000));
         }
 
         [Fact]
