@@ -448,7 +448,7 @@ namespace wpfwinzxkt
         /// </summary>
         private void tabControl1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (tabControl1 != null)
+            if (tabControl1 != null && e.OriginalSource == tabControl1)
             {
                 switch (tabControl1.SelectedIndex)
                 {
@@ -1546,14 +1546,13 @@ namespace wpfwinzxkt
         /// </summary>
         private void button9_Click(object sender, RoutedEventArgs e)
         {
-            if (selectkt != null)
+            if (comboBox3.SelectedItem != null)
             {
                 if (textBox7.Text.Trim().Length > 0)
                 {
                     byte[] fzdata = System.IO.File.ReadAllBytes(textBox7.Text.Trim());
                     if ((comboBox4.SelectedIndex == 0 && fzdata.Length < 150360) || ((comboBox4.SelectedIndex == 1 || comboBox4.SelectedIndex == 3 || comboBox4.SelectedIndex == 6) && fzdata.Length < 20503600) || ((comboBox4.SelectedIndex == 2 || comboBox4.SelectedIndex == 4 || comboBox4.SelectedIndex == 5) && fzdata.Length < 1024000))
                     {
-                        bool yncand = false;
                         //如果客户端数据小于300K,则使用上传模式要求客户端每个文件都上传并返回是否成功
                         if (fzdata.Length < 307200)
                         {
@@ -1573,7 +1572,24 @@ namespace wpfwinzxkt
                                 {
                                     if (MessageBox.Show("此编号的文件已经存在,是否让后台自动生成编号并重新上传?", "消息", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                                     {
-                                        yncand = true;
+                                        this.Dispatcher.Invoke(new Action(() =>
+                                            this.slwcffw.Beginaddfile(cuser.khid, ((classb)comboBox3.SelectedItem).ID, fzdata, 0, comboBox4.SelectedIndex + 1, resul2 =>
+                                            {
+                                                int id2 = this.slwcffw.Endaddfile(resul2);
+                                                if (id2 > 0)
+                                                {
+                                                    this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
+                                                    {
+                                                        this.listBox5.Items.Add(new comboxitl(string.Format("{0}.{1}", id2, this.getfileext(this.comboBox4.SelectedIndex + 1)), id2.ToString()));
+                                                        this.textBox8.Text = "";
+                                                        this.textBox7.Text = "";
+                                                    }));
+                                                }
+                                                else
+                                                {
+                                                    MessageBox.Show("上传失败！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                                                }
+                                            }, null)));
                                     }
                                 }
                                 else if (id == -2)
@@ -1589,26 +1605,6 @@ namespace wpfwinzxkt
                                     MessageBox.Show("上传失败！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                                 }
                             }, null);
-                            if (yncand)
-                            {
-                                this.slwcffw.Beginaddfile(cuser.khid, ((classb)comboBox3.SelectedItem).ID, fzdata, 0, comboBox4.SelectedIndex + 1, resul2 =>
-                                {
-                                    int id2 = this.slwcffw.Endaddfile(resul2);
-                                    if (id2 > 0)
-                                    {
-                                        this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
-                                        {
-                                            this.listBox5.Items.Add(new comboxitl(string.Format("{0}.{1}", id2, this.getfileext(this.comboBox4.SelectedIndex + 1)), id2.ToString()));
-                                            this.textBox8.Text = "";
-                                            this.textBox7.Text = "";
-                                        }));
-                                    }
-                                    else
-                                    {
-                                        MessageBox.Show("上传失败！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
-                                    }
-                                }, null);
-                            }
                         }
                         else
                         {
@@ -1721,7 +1717,7 @@ namespace wpfwinzxkt
 
         private void textBox8_LostFocus(object sender, RoutedEventArgs e)
         {
-            string val = Regex.Match(textBox8.Text.Trim(), "[1-9]|\\d{2,4}").Value;
+            string val = Regex.Match(textBox8.Text.Trim(), "^([1-9]|\\d{2,4})$").Value;
             if (val.Length == 0)
             {
                 MessageBox.Show("编码值只能是4位以内的整数！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -1746,7 +1742,7 @@ namespace wpfwinzxkt
                         {
                             this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
                             {
-                                this.listBox5.SelectedItem = new comboxitl(string.Format("{0}.{1}", jg, this.getfileext(this.comboBox4.SelectedIndex + 1)), jg.ToString());
+                                this.listBox5.Items[this.listBox5.SelectedIndex] = new comboxitl(string.Format("{0}.{1}", jg, this.getfileext(this.comboBox4.SelectedIndex + 1)), jg.ToString());
                                 this.textBox8.Text = "";
                             }));
                         }
@@ -2349,7 +2345,7 @@ namespace wpfwinzxkt
 
         private void addtoktbut2_Click(object sender, RoutedEventArgs e)
         {
-            tabControl1.SelectedIndex = 9;
+            tabControl1.SelectedIndex = 8;
             e.Handled = true;
         }
 
