@@ -675,7 +675,7 @@ namespace wpfwinzxkt
                     {
                         int maxit = bdjsobjs.bdobjs.Count;
                         playbdslider.Value = minit;
-                        playbdslider.Maximum = maxit;
+                        playbdslider.Maximum = maxit - 1;
                         ThreadPool.QueueUserWorkItem(new WaitCallback(sender =>
                             {
                                 while (minit < maxit)
@@ -1089,17 +1089,20 @@ namespace wpfwinzxkt
                             }
                             if (nfp != null)
                             {
-                                Microsoft.Win32.SaveFileDialog saveFileDialog1 = new Microsoft.Win32.SaveFileDialog();
-                                saveFileDialog1.Filter = "课堂数据包(*.dkt)|*.dkt";
-                                bool? userClickedOK = saveFileDialog1.ShowDialog();
-                                if (userClickedOK == true)
+                                this.Dispatcher.Invoke(new Action(() =>
                                 {
-                                    if (saveFileDialog1.FileName.Length > 0)
+                                    Microsoft.Win32.SaveFileDialog saveFileDialog1 = new Microsoft.Win32.SaveFileDialog();
+                                    saveFileDialog1.Filter = "课堂数据包(*.dkt)|*.dkt";
+                                    bool? userClickedOK = saveFileDialog1.ShowDialog();
+                                    if (userClickedOK == true)
                                     {
-                                        if (newlondfile != null) newlondfile.filecle(nfp, saveFileDialog1.FileName); else newlondfile = new londfile(nfp, saveFileDialog1.FileName);
-                                        addfilefp(nfp);
+                                        if (saveFileDialog1.FileName.Length > 0)
+                                        {
+                                            if (newlondfile != null) newlondfile.filecle(nfp, saveFileDialog1.FileName); else newlondfile = new londfile(nfp, saveFileDialog1.FileName);
+                                            addfilefp(nfp);
+                                        }
                                     }
-                                }
+                                }));
                             }
                             else
                             {
@@ -1125,7 +1128,7 @@ namespace wpfwinzxkt
             }
             if (!ynlz)
             {
-                if (bdjsobjs != null) bdjsobjs.bdobjs.Clear();
+                if (bdjsobjs != null && ztlz.IsChecked == true && checkBox6.IsChecked == false && checkBox7.IsChecked == false) bdjsobjs.bdobjs.Clear();
                 myDispatcherTimer2.Start();
                 call.waveInstart();
                 lzkjimg.Source = new BitmapImage(new Uri(string.Format("pack://application:,,,/Images/stop.gif")));
@@ -1235,11 +1238,6 @@ namespace wpfwinzxkt
                     {
                         jjsobj.dtid = dtid;
                         jjsobj.wav = callsj;
-
-                        byte[] bytes = MSink.ToArray();
-                        jjsobj.ink = bytes.Length != inkstroeeslength ? bytes : null;
-                        inkstroeeslength = bytes.Length;
-                        jjsobj.ynrestink=true;
                         jjsobj.cam = sp ? (webcam != null ? webcam.getvideo() : null) : null;
                        
                         if (ztlz.IsChecked == true)
@@ -1439,7 +1437,7 @@ namespace wpfwinzxkt
                     }
                     if (dellx == 1)
                     {
-                        bdjsobjs.bdobjs[0].cam = imgbyte;
+                        bdjsobjs.bdobjs[ks].cam = imgbyte;
                     }
                 }
             }

@@ -109,7 +109,7 @@ namespace wpfwinzxkt.userkj
             filelj = nfilelj;
             if (fps != null)
                 fps.Clear();
-            fps.Add(nfp);
+            addfilefp(nfp);
         }
     }
 }
