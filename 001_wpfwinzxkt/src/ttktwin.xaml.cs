@@ -45,7 +45,7 @@ namespace wpfwinzxkt
         private List<string> jsmessages { get; set; }
         private StrokeCollection addstrokes { get; set; }
         private StrokeCollection reastrokes { get; set; }
-        private List<jsktobjfpMessage> jsktobjfps { get; set; }
+        private List<jsktobjfpMessage> jsktobjfps { get { return udpclt.jsktobjfps; } set { udpclt.jsktobjfps = value; } }
         private bool ynsx { get; set; }
         private bool ynfy { get; set; }
         private bool ynsk { get; set; }
@@ -1108,9 +1108,12 @@ namespace wpfwinzxkt
         {
             if (e.delktuser.khid == cuser.khid)
             {
-                udpclt.userList.Clear();
-                ktlistBox1.Items.Clear(); udpclt = null;
-                MessageBox.Show("你已经被老师永久请出了课堂！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk); Hide();
+                this.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
+                    {
+                        udpclt.userList.Clear();
+                        ktlistBox1.Items.Clear(); udpclt = null;
+                        MessageBox.Show("你已经被老师永久请出了课堂！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk); Hide();
+                    }));
             }
             else
             {
@@ -1701,7 +1704,7 @@ namespace wpfwinzxkt
                 lock (this)
                 {
                     udpclt.jsktobjfps.Clear();
-                    dtid = 0;
+                    ktid = 0;
                     jsktobjlist.Clear();
                 }
                 MessageBox.Show("教师端已经重新登录,如果不能正常接收数据,请退出授课窗口后重新进入(若为收费课堂不会产生重复收费)！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -2262,7 +2265,7 @@ namespace wpfwinzxkt
                                     for (byte i = 0; i < ycount; i++)
                                     {
                                         byte[] sendbyte = ibye.Skip(i * 1175).Take(1175).ToArray();
-                                        imgfpobjMessage ob = new imgfpobjMessage(imgobj.ID, sendbyte, i, ycount, udpclt.bjid);
+                                        imgfpobjMessage ob = new imgfpobjMessage(imgobj.ID, sendbyte, (byte)(i + 1), ycount, udpclt.bjid);
                                         if (imgfps == null) imgfps = new List<imgfpobjMessage>();
                                         imgfps.Add(ob);
                                         li.Add(FormatterHelper.Serialize(ob));
@@ -2278,12 +2281,12 @@ namespace wpfwinzxkt
                                         if (us.khid != udpclt.thisudpuser.khid)
                                             udpclt.imgend(imgobj.ID, udpclt.bjid, ycount,us);
                                     }
-                                    this.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
-                                        {
-                                            openbdimg.IsEnabled = true;
-                                        }));
                                 }
                             }
+                            this.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
+                                {
+                                    openbdimg.IsEnabled = true;
+                                }));
                         })
                         {
                             Priority = ThreadPriority.Lowest,//降低优先级
