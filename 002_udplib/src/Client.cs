@@ -571,7 +571,7 @@ namespace udplib
         {
             if (toUser != null)
             {
-                if (toUser.khid != thisudpuser.khid && toUser.yndl > 0)
+                if (thisudpuser != null && toUser.khid != thisudpuser.khid && toUser.yndl > 0)
                 {
                     if (toUser.ynto)
                     {
@@ -1106,7 +1106,12 @@ namespace udplib
 
             if (endqqid < 3 && imgfps != null)
             {
-                if (imgfps.Count(p => (p.ktid == imgendMsg.ktid && p.ID == imgendMsg.ID)) > 0 && imgfps.Where(p => p.ktid == imgendMsg.ktid && p.ID == imgendMsg.ID).Count() < imgendMsg.zid)
+                List<imgfpobjMessage> fps;
+                lock (imgfps) //监听线程同时在加入分片
+                {
+                    fps = imgfps.ToList();
+                }
+                if (fps.Count(p => (p.ktid == imgendMsg.ktid && p.ID == imgendMsg.ID)) > 0 && fps.Where(p => p.ktid == imgendMsg.ktid && p.ID == imgendMsg.ID).Count() < imgendMsg.zid)
 
                 {
                     udplib.C2S.imgqqMessage imgqqMsg = new imgqqMessage(imgendMsg.ID, imgendMsg.ktid, thisudpuser);
@@ -1114,7 +1119,7 @@ namespace udplib
                     //查找问题id列表
                     for (byte i = 1; i <= imgendMsg.zid; i++)
                     {
-                        if (imgfps.Where(p => (p.ID == imgendMsg.ID && p.ktid == imgendMsg.ktid && p.fpid == i)).Count() == 0)
+                        if (fps.Where(p => (p.ID == imgendMsg.ID && p.ktid == imgendMsg.ktid && p.fpid == i)).Count() == 0)
                         {
                             //向js主机发送重新获取请求
                             imgqqMsg.fpids.Add(i);
@@ -1138,6 +1143,8 @@ namespace udplib
         {
             while (true)
             {
+                try
+                {
                 byte[] returnBytes;
                 returnBytes = client.Receive(ref remotePoint);
                 object obj = FormatterHelper.Deserialize(returnBytes);
@@ -1184,7 +1191,10 @@ namespace udplib
                                 byte[] Sendto = FormatterHelper.Serialize(tslmg);
                                 sendtoip(Sendto, hostPoint); //发到js主机中转
                                 sendtoip(Sendto, callMessage.jsippoint); //直发对方
-                                ddjslist.Add(tslmg);
+                                lock (ddjslist)
+                                {
+                                    ddjslist.Add(tslmg);
+                                }
                                 foreach (var u in userList)
                                 {
                                     if (u.khid != thisudpuser.khid && u.yndl > 0 && (u.NetPoint.Address.ToString() != jsPoint.Address.ToString() || u.NetPoint.Port != jsPoint.Port))
@@ -1209,8 +1219,11 @@ namespace udplib
                                         u.ynto = false; //设置此用户为不连通状态，等待确连
                                         sendtoip(Sendto, hostPoint); //发到js主机中转
                                         sendtoip(Sendto, u.NetPoint); //直发对方
-                                        if (jsddjslist.Where(p => p.couobj.ID == jspurchReqMsg.couobj.ID).Count() == 0)
-                                            jsddjslist.Add(jspurchReqMsg);
+                                        lock (jsddjslist)
+                                        {
+                                            if (jsddjslist.Where(p => p.couobj.ID == jspurchReqMsg.couobj.ID).Count() == 0)
+                                                jsddjslist.Add(jspurchReqMsg);
+                                        }
 
 
                                     }
@@ -1576,9 +1589,9 @@ namespace udplib
                         imgfps = new List<imgfpobjMessage>();
 
                     imgfpobjMessage imgobjMsg = (imgfpobjMessage)obj;
-                    if (imgfps.Where(p => (p.ID == imgobjMsg.ID && p.ktid == imgobjMsg.ktid && p.fpid == imgobjMsg.fpid)).Count() == 0) imgfps.Add(imgobjMsg);
                     lock (imgfps)
                     {
+                        if (imgfps.Where(p => (p.ID == imgobjMsg.ID && p.ktid == imgobjMsg.ktid && p.fpid == imgobjMsg.fpid)).Count() == 0) imgfps.Add(imgobjMsg);
 
 
                         var ret = imgfps.Where(p => (p.ID == imgobjMsg.ID && p.ktid == imgobjMsg.ktid)).OrderBy(p => p.fpid);
@@ -1679,6 +1692,7 @@ namespace udplib
                 {
                     //客户端udp客户端收到获取js主机包心跳包处理事件
                     var jsktobjMsg = (getjsfpobj)obj;
+                    IPEndPoint qqPoint = remotePoint; //请求方地址，回调运行前remotePoint会被下一个包改写
                     ThreadPool.QueueUserWorkItem(delegate (Object sender)
                     {
                         var fxmessage = jsktobjfps.Where(jsfp => jsfp.dtid == jsktobjMsg.fpid && jsfp.thisid == jsktobjMsg.indexid);
@@ -1687,7 +1701,7 @@ namespace udplib
                             if (fxmessage.Count() > 0)
                             {
                                 byte[] Sendto = FormatterHelper.Serialize(fxmessage.First());
-                                client.Send(Sendto, Sendto.Length, remotePoint);
+                                client.Send(Sendto, Sendto.Length, qqPoint);
 
                             }
                         }
@@ -1730,6 +1744,7 @@ namespace udplib
                 else if (type == typeof(exitendMessage))
                 {
                     client.Close();
+                    return;
                 }
 
                 else if (type == typeof(setdateMessage)) //接收客户端设置的机考用户登录时间
@@ -1864,6 +1879,15 @@ namespace udplib
                             }
                         }
                     }
+                }
+                }
+                catch (ObjectDisposedException)
+                {
+                    return; //套接字已关闭
+                }
+                catch (Exception)
+                {
+                    //坏包、连接重置或处理出错，不结束监听
                 }
 
                 Thread.Sleep(5);

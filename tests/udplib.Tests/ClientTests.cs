@@ -6,6 +6,7 @@ using System.Threading;
 using udplib;
 using udplib.C2S;
 using udplib.S2C;
+using udplib.udps2c;
 using udpserver;
 using Xunit;
 
@@ -17,7 +18,7 @@ namespace udplib.Tests
         {
             "kt|1|T1|free", "kt|2|T2|free", "kt|3|T3|free", "kt|4|T4|free", "kt|5|T5|free",
             "kt|6|T6|free", "kt|7|T7|free", "kt|8|T8|free", "kt|9|T9|free", "kt|10|T10|free",
-            "kt|11|T11|free", "kt|12|T12|free",
+            "kt|11|T11|free", "kt|12|T12|free", "kt|14|T14|free",
             "bb|1|语文 # a comment", "bb|2|数学", "lj|1|1|第一单元", "lj|2|2|第二单元",
             "pg|1|1|5|1|yw1/1/1.jpg", "pg|1|2|6|1|yw1/2/1.jpg",
             "bd|8|1|zxktdata-T8-8-12.jpg", "bd|8|3|zxktdata-T8-8-13.htm"
@@ -144,6 +145,12 @@ namespace udplib.Tests
             Assert.Equal("T3", m.user.khid);
             c[0].SendMessageTo("to all");
             Assert.Equal("to all", Take(got).message);
+
+            c[0].sendtoip(FormatterHelper.Serialize(new Version(1, 2)), c[1].thisudpuser.NetPoint);
+            c[0].sendtoip(new byte[] { 1, 2, 3 }, c[1].thisudpuser.NetPoint);
+            c[0].SendMessageTo("after bad packets");
+            Assert.Equal("after bad packets", Take(got).message);
+            Assert.True(c[1].listenThread.IsAlive);
         }
 
         [Fact]
@@ -305,6 +312,19 @@ namespace udplib.Tests
             c.Start();
             c.Dispose();
             Assert.True(SpinWait.SpinUntil(() => !c.listenThread.IsAlive && !c.cleThread.IsAlive, 5000));
+        }
+
+        [Fact]
+        public void AnExitMessageClosesTheSocketAndEndsTheListener()
+        {
+            Client js = Join("T14", 14);
+            List<object> crashes = new List<object>();
+            UnhandledExceptionEventHandler h = (s, e) => crashes.Add(e.ExceptionObject);
+            AppDomain.CurrentDomain.UnhandledException += h;
+            js.sendtoip(FormatterHelper.Serialize(new exitendMessage(true)), js.thisudpuser.NetPoint);
+            Assert.True(SpinWait.SpinUntil(() => !js.listenThread.IsAlive, 5000));
+            AppDomain.CurrentDomain.UnhandledException -= h;
+            Assert.Empty(crashes);
         }
 
         [Fact]

@@ -19,6 +19,15 @@ namespace udplib.Tests
         }
 
         [Fact]
+        public void AMessageWithAHandlerAttachedIsSentWithoutIt()
+        {
+            object notSerializable = new object();
+            TranslateMessage tm = new TranslateMessage(new udpUser("S1", "李明", 1, null), null, null, 2, "hi", null);
+            tm.Translateevent += (s, e) => notSerializable.ToString();
+            Assert.Equal("hi", ((TranslateMessage)FormatterHelper.Deserialize(FormatterHelper.Serialize(tm))).message);
+        }
+
+        [Fact]
         public void TypeOutsideTheAllowedListIsRefused()
         {
             byte[] data = FormatterHelper.Serialize(new Version(1, 2));

@@ -4,12 +4,13 @@ using System.Net;
 namespace udplib.C2S
 {
     /// <summary>
-    /// Serializable so the message can be sent between client and server; every field, including
-    /// the handler delegate, goes into the serialized form.
+    /// Serializable so the message can be sent between client and server; every field but the
+    /// handler delegate goes into the serialized form.
     /// </summary>
     [Serializable()]
     public class TranslateMessage : CSMessage
     {
+        [NonSerialized]
         private EventHandler<TranslateMessageEventArgs> translateHandler;
 
         /// <summary>
