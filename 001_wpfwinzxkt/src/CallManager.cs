@@ -113,7 +113,7 @@ namespace wpfwinzxkt
                 throw x;
             }
             //Init sound OUT
-            if (WaveOut.Devices.Length > 0) _waveOut = new WaveOut(WaveOut.Devices[swout], 8000, 16, 1);
+            if (WaveOut.Devices.Length > 0) _waveOut = new WaveOut(WaveOut.Devices[swout], zllx == 1 ? 8000 : zllx == 2 ? 11025 : 22050, 16, 1);
         }
 
         public void waveInstart()

@@ -52,7 +52,7 @@ namespace wpfwinzxkt
         /// <summary>
         /// 加载
         /// </summary>
-        void MainWindow_Loaded(object sender, RoutedEventArgs e)
+        async void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
             this.Hide();
             winks.Show();
@@ -83,7 +83,7 @@ namespace wpfwinzxkt
                 }, null);
             }
             
-            Thread.Sleep(5000);
+            await System.Threading.Tasks.Task.Delay(5000); //不阻塞界面线程，启动窗口才能绘制
             winks.Close();
             winjz(this);
             this.Show();
@@ -1210,7 +1210,7 @@ namespace wpfwinzxkt
         {
             if (MessageBox.Show("退出之后，往后若要进入此课堂则需先提出申请并经课堂老师同意之后才行，是否真的要退出选择的课堂?", "询问", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
-                if (cuser != null)
+                if (cuser != null && selectkt != null)
                 {
                     slwcffw.Begindelbjstr(cuser.khid, selectkt.ID, result =>
                     {
@@ -1235,7 +1235,7 @@ namespace wpfwinzxkt
                         }
                     }, null);
                 }
-                else MessageBox.Show("你目前未登录，请先登录！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                else MessageBox.Show(cuser == null ? "你目前未登录，请先登录！" : "请先选择课堂！", "提示", MessageBoxButton.OK, MessageBoxImage.Asterisk);
             }
         }
 
@@ -1546,7 +1546,7 @@ namespace wpfwinzxkt
         /// </summary>
         private void button9_Click(object sender, RoutedEventArgs e)
         {
-            if (comboBox3.SelectedItem != null)
+            if (cuser != null && comboBox3.SelectedItem != null)
             {
                 if (textBox7.Text.Trim().Length > 0)
                 {

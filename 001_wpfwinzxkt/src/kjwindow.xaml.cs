@@ -611,11 +611,7 @@ namespace wpfwinzxkt
 
         private void openkjobj(string lj)
         {
-            BinaryFormatter formatteropen = new BinaryFormatter();
-            using (Stream stream = File.OpenRead(lj))
-            {
-                bdjsobjs = (bddata)formatteropen.Deserialize(stream);
-            }
+            bdjsobjs = (bddata)FormatterHelper.Deserialize(File.ReadAllBytes(lj)); //只接受课堂数据包的类型
             inkCanv.Strokes.Clear();
         }
         private void Button_Click_4(object sender, RoutedEventArgs e)
@@ -1185,7 +1181,7 @@ namespace wpfwinzxkt
 
         private void jsrun(bool sp, byte[] callsj)
         {
-            this.Dispatcher.BeginInvoke(new Action(() =>
+            this.Dispatcher.Invoke(new Action(() =>
             {
                 #region//stroecollection
                 if (checkBox6.IsChecked == false && checkBox7.IsChecked == false)
@@ -1233,6 +1229,8 @@ namespace wpfwinzxkt
                         jjsobj.cleink = MSrea.ToArray();
                         jjsobj.ynrestink = false;
                     }
+                    addstrokes.Clear();
+                    reastrokes.Clear();
                     #endregion
                     lock (jjsobj)
                     {
@@ -1574,7 +1572,7 @@ namespace wpfwinzxkt
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
-            if (textBox2.Text.Trim().Length > 0 && textBox3.Text.Trim().Length > 0)
+            if (bdjsobjs != null && textBox2.Text.Trim().Length > 0 && textBox3.Text.Trim().Length > 0)
             {
                 if (int.Parse(textBox2.Text.Trim()) <= int.Parse(textBox3.Text.Trim()))
                 {
@@ -1640,7 +1638,7 @@ namespace wpfwinzxkt
 
         private void button3_Click(object sender, RoutedEventArgs e)
         {
-            if (textBox1.Text.Trim().Length > 0)
+            if (bdjsobjs != null && textBox1.Text.Trim().Length > 0)
             {
                 IEnumerable<bdjsobj> selectbd = bdjsobjs.bdobjs.Where(p => p.dtid == int.Parse(textBox1.Text.Trim()));
                 if (selectbd.Count() > 0)

@@ -498,10 +498,6 @@ namespace wpfwinzxkt
                         sj.BeginInvoke(null, ok, null, null);
                     }
                 }
-                else
-                {
-                    return;
-                }
             }
             jsmessages.Clear();
             call.soundsj = null;
@@ -1891,7 +1887,7 @@ namespace wpfwinzxkt
                         webcam.Visibility = Visibility.Visible;
                         jsdcap.Visibility = Visibility.Hidden;
                     }
-                    webcam.issend = true;
+                    if (webcam != null) webcam.issend = true;
                 }
                 else
                 {
@@ -2351,24 +2347,27 @@ namespace wpfwinzxkt
         /// </summary>
         private void exitkt()
         {
-            udplib.udps2c.exitudpMessage exitmesxx = new udplib.udps2c.exitudpMessage(udpclt.bjid, udpclt.thisudpuser);
-            byte[] exitsend = FormatterHelper.Serialize(exitmesxx);
-            if (!udpclt.isjs)
+            if (udpclt != null) //被请出或已退出课堂时udpclt为空
             {
-                udpclt.sendtoip(exitsend, udpclt.jsPoint);
-            }
-            else
-            {
-                foreach (udplib.udpUser us in udpclt.userList)
+                udplib.udps2c.exitudpMessage exitmesxx = new udplib.udps2c.exitudpMessage(udpclt.bjid, udpclt.thisudpuser);
+                byte[] exitsend = FormatterHelper.Serialize(exitmesxx);
+                if (!udpclt.isjs)
                 {
-                    if (us.khid != udpclt.thisudpuser.khid)
-                    {
-                        udpclt.sendtoip(exitsend, us.NetPoint);
-                    }
+                    udpclt.sendtoip(exitsend, udpclt.jsPoint);
                 }
-                zcserverxx(false);
+                else
+                {
+                    foreach (udplib.udpUser us in udpclt.userList)
+                    {
+                        if (us.khid != udpclt.thisudpuser.khid)
+                        {
+                            udpclt.sendtoip(exitsend, us.NetPoint);
+                        }
+                    }
+                    udpclt.setdtserver(udpclt.thisudpuser, jszxkt.ID, false); //只通知服务器离开，不在界面线程上等待回复
+                }
+                udpclt.userList.Clear();
             }
-            udpclt.userList.Clear();
             ktlistBox1.Items.Clear();
             if (myDispatcherTimer != null) myDispatcherTimer.Stop();
             if (myDispatcherTimer2 != null) myDispatcherTimer2.Stop();

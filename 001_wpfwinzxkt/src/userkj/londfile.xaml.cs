@@ -72,7 +72,7 @@ namespace wpfwinzxkt.userkj
         public void addfilefp(udplib.filefp nfp)
         {
             fps.Add(nfp);
-            if (nfp.newfpkey.fpid == nfp.count)//进行写文件
+            if (fps.Any(p => p.newfpkey.fpid == nfp.count))//收到最后一片后，每来一片都重写文件
             {
                 //2014-2-25 更改加入没有收到的分片表示
                 byte[] bufsj = new byte[fps.Where(p => p.fpsj != null).Select(p => (p.newfpkey.fpid - 1) * 102400 + p.fpsj.Length).DefaultIfEmpty(0).Max()];
