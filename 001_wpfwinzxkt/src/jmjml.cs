@@ -11,12 +11,15 @@ public class jmjml
             byte[] rgbKey = System.Text.Encoding.UTF8.GetBytes(encryptKey.Substring(0, 8));
             byte[] rgbIV = Keys;
             byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(encryptString);
-            System.Security.Cryptography.DESCryptoServiceProvider dCSP = new System.Security.Cryptography.DESCryptoServiceProvider();
-            System.IO.MemoryStream mStream = new System.IO.MemoryStream();
-            System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, dCSP.CreateEncryptor(rgbKey, rgbIV), System.Security.Cryptography.CryptoStreamMode.Write);
-            cStream.Write(inputByteArray, 0, inputByteArray.Length);
-            cStream.FlushFinalBlock();
-            return Convert.ToBase64String(mStream.ToArray());
+            using (System.Security.Cryptography.DESCryptoServiceProvider dCSP = new System.Security.Cryptography.DESCryptoServiceProvider())
+            using (System.Security.Cryptography.ICryptoTransform transform = dCSP.CreateEncryptor(rgbKey, rgbIV))
+            using (System.IO.MemoryStream mStream = new System.IO.MemoryStream())
+            using (System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, transform, System.Security.Cryptography.CryptoStreamMode.Write))
+            {
+                cStream.Write(inputByteArray, 0, inputByteArray.Length);
+                cStream.FlushFinalBlock();
+                return Convert.ToBase64String(mStream.ToArray());
+            }
         }
         catch
         {
@@ -33,12 +36,15 @@ public class jmjml
             byte[] rgbKey = System.Text.Encoding.UTF8.GetBytes(decryptKey.Substring(0, 8));
             byte[] rgbIV = Keys;
             byte[] inputByteArray = Convert.FromBase64String(decryptString);
-            System.Security.Cryptography.DESCryptoServiceProvider DCSP = new System.Security.Cryptography.DESCryptoServiceProvider();
-            System.IO.MemoryStream mStream = new System.IO.MemoryStream();
-            System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, DCSP.CreateDecryptor(rgbKey, rgbIV), System.Security.Cryptography.CryptoStreamMode.Write);
-            cStream.Write(inputByteArray, 0, inputByteArray.Length);
-            cStream.FlushFinalBlock();
-            return System.Text.Encoding.UTF8.GetString(mStream.ToArray());
+            using (System.Security.Cryptography.DESCryptoServiceProvider DCSP = new System.Security.Cryptography.DESCryptoServiceProvider())
+            using (System.Security.Cryptography.ICryptoTransform transform = DCSP.CreateDecryptor(rgbKey, rgbIV))
+            using (System.IO.MemoryStream mStream = new System.IO.MemoryStream())
+            using (System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, transform, System.Security.Cryptography.CryptoStreamMode.Write))
+            {
+                cStream.Write(inputByteArray, 0, inputByteArray.Length);
+                cStream.FlushFinalBlock();
+                return System.Text.Encoding.UTF8.GetString(mStream.ToArray());
+            }
         }
         catch
         {

@@ -252,7 +252,7 @@ namespace wpfwinzxkt
                 }
                 finally
                 {
-                    webcamjc = true;
+                    webcamjc = webcam != null;
                 }
             }
         }
@@ -677,7 +677,7 @@ namespace wpfwinzxkt
                                 while (minit < maxit)
                                 {
                                     if (!ynzt) break;
-                                    this.Dispatcher.BeginInvoke(new Action (() =>
+                                    this.Dispatcher.Invoke(new Action (() =>
                                     {
                                         playbdslider.Value = minit;
                                     }));

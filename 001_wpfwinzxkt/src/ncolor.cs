@@ -43,7 +43,7 @@ namespace wpfwinzxkt
             else if (newcolor == Colors.Yellow) return "黄";
             else if (newcolor == Colors.Brown) return "棕";
             else if (newcolor == Colors.Purple) return "紫";
-            else if (newcolor == Colors.Aqua) return "绿";
+            else if (newcolor == Colors.Green) return "绿";
             else return "青";
         }
     }

@@ -466,7 +466,7 @@ namespace wpfwinzxkt
                 udpclt.sendallmessageto(us, bs);
             });
             byte[] bytesendobj = FormatterHelper.Serialize(objnew);
-            byte ycount = (byte)Math.Ceiling((decimal)bytesendobj.Length / 1175);
+            byte ycount = (byte)Math.Min(255, Math.Ceiling((decimal)bytesendobj.Length / 1175));
             if (bytesendobj.Length < 1465)
             {
                 sj.BeginInvoke(null, bytesendobj, null, null);
@@ -683,8 +683,8 @@ namespace wpfwinzxkt
                     {
                         foreach (udplib.udpUser us in e.users)
                         {
-                            if (ktlistBox1.Items.IndexOf(us) < 0)
-                                ktlistBox1.Items.Remove(us);
+                            if (!ktlistBox1.Items.Cast<userControl>().Any(c => c.user.khid == us.khid))
+                                ktlistBox1.Items.Add(new userControl(us.ynto, us.ynjs, us));
                         }
                     }
                 }));
@@ -1471,7 +1471,7 @@ namespace wpfwinzxkt
                 udpclt.sendallmessageto(us, bs);
             });
             byte[] bytesendobj = FormatterHelper.Serialize(objnew);
-            byte ycount = (byte)Math.Ceiling((decimal)bytesendobj.Length / 1175);
+            byte ycount = (byte)Math.Min(255, Math.Ceiling((decimal)bytesendobj.Length / 1175));
             if (bytesendobj.Length < 1465)
             {
                 sj.BeginInvoke(null, bytesendobj, null, null);
@@ -2003,12 +2003,9 @@ namespace wpfwinzxkt
                                 {
                                     ThreadPool.QueueUserWorkItem(new WaitCallback((object resut) =>
                                         {
-                                            this.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
-                                                {
-                                                    Thread.Sleep(wlimgyscom.SelectedIndex * 500);//异步延时
-                                                }));
-                                        }));
-                                    newbblj2 = string.Format("http://courseware.example/{0}", pg.tp);
+                                            Thread.Sleep((int)resut);//异步延时
+                                            newbblj2 = string.Format("http://courseware.example/{0}", pg.tp);
+                                        }), wlimgyscom.SelectedIndex * 500);
                                 }
                             }
                             else
