@@ -1743,6 +1743,7 @@ namespace udplib
 
                 else if (type == typeof(exitendMessage))
                 {
+                    cleThread.Abort(); //重发线程也用此套接字
                     client.Close();
                     return;
                 }

@@ -322,7 +322,7 @@ namespace udplib.Tests
             UnhandledExceptionEventHandler h = (s, e) => crashes.Add(e.ExceptionObject);
             AppDomain.CurrentDomain.UnhandledException += h;
             js.sendtoip(FormatterHelper.Serialize(new exitendMessage(true)), js.thisudpuser.NetPoint);
-            Assert.True(SpinWait.SpinUntil(() => !js.listenThread.IsAlive, 5000));
+            Assert.True(SpinWait.SpinUntil(() => !js.listenThread.IsAlive && !js.cleThread.IsAlive, 5000));
             AppDomain.CurrentDomain.UnhandledException -= h;
             Assert.Empty(crashes);
         }
